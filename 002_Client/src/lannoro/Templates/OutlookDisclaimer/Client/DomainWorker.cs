@@ -18,7 +18,7 @@ namespace OutlookDisclaimerClient
 		// UserName = Environment.UserName
 		private string m_sUserName = null;
 		private string sDomain = System.Environment.UserDomainName;
-		private string sADHost = null;
+		private string sADHost = "";
 
 		public string FullName
 		{
