@@ -6,8 +6,13 @@
 set -euo pipefail
 top=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$top/OutlookDisclaimerManager.slnx" -v q -nologo >/dev/null
-mkdir -p "$top/run"
 export APPDATA=$top/run/
+# Form1 writes its caches as "$APPDATA\Outlook Disclaimer Manager\<name>.xml" and reads them
+# through XmlTextReader, which under Mono takes the backslashes for folders: link the two.
+mkdir -p "${APPDATA}Outlook Disclaimer Manager"
+for cache in Templates Computers Usernames; do
+  ln -sf "../\\Outlook Disclaimer Manager\\$cache.xml" "${APPDATA}Outlook Disclaimer Manager/$cache.xml"
+done
 dotnet "$top/stubs/Email_Disclaimer/bin/Debug/net10.0/Email_Disclaimer.dll" "$top/run/Email_Disclaimer.xml" &
 trap "kill $!" EXIT
 for i in $(seq 100); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done

@@ -4,14 +4,21 @@
 # data each run) and the directory (slapd). The admin program's windows open under xvfb-run.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build OutlookDisclaimerManager.slnx
-exec unshare -n bash -euo pipefail -c '
+if [ "${1:-}" != --isolated ]; then
+  dotnet build OutlookDisclaimerManager.slnx
+  exec unshare -n bash "$0" --isolated
+fi
 ip link set lo up
 scratch=$(mktemp -d)
 export APPDATA=$scratch/ XDG_CONFIG_HOME=$scratch XDG_DATA_HOME=$scratch
+# Form1 writes its caches as "$APPDATA\Outlook Disclaimer Manager\<name>.xml" and reads them
+# through XmlTextReader, which under Mono takes the backslashes for folders: link the two.
+mkdir -p "${APPDATA}Outlook Disclaimer Manager"
+for cache in Templates Computers Usernames; do
+  ln -s "../\\Outlook Disclaimer Manager\\$cache.xml" "${APPDATA}Outlook Disclaimer Manager/$cache.xml"
+done
 bash stubs/ldap/start.sh
 dotnet stubs/Email_Disclaimer/bin/Debug/net10.0/Email_Disclaimer.dll "$scratch/Email_Disclaimer.xml" &
 trap "kill $! \$(cat stubs/ldap/run/slapd.pid)" EXIT
 for i in $(seq 100); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
-xvfb-run -a dotnet test --no-build tests/Tests.csproj
-'
+xvfb-run -a dotnet test --no-build tests/Tests.csproj --blame-hang-timeout 3m

@@ -136,18 +136,18 @@ internal sealed class Ui : IDisposable
         }
     }
 
-    /// <summary>signs in on the dialog the program opens at its start</summary>
+    /// <summary>signs in on the sign-in dialog, without waiting: a refusal opens a message box</summary>
     public void SignIn(string username, string password, string serial, bool remember = false)
     {
         frmLogin login = Wait<frmLogin>();
-        Do(() =>
+        login.BeginInvoke((Action)(() =>
         {
             login.txtUsername.Text = username;
             login.txtPassword.Text = password;
             login.txtSerial.Text = serial;
             login.checkBox1.Checked = remember;
             login.AcceptButton.PerformClick();
-        }, login);
+        }));
     }
 
     public void Dispose()
