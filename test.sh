@@ -18,6 +18,7 @@ for cache in Templates Computers Usernames; do
   ln -s "../\\Outlook Disclaimer Manager\\$cache.xml" "${APPDATA}Outlook Disclaimer Manager/$cache.xml"
 done
 bash stubs/ldap/start.sh
+cp tests/Email_Disclaimer.xml "$scratch/"
 dotnet stubs/Email_Disclaimer/bin/Debug/net10.0/Email_Disclaimer.dll "$scratch/Email_Disclaimer.xml" &
 trap "kill $! \$(cat stubs/ldap/run/slapd.pid)" EXIT
 for i in $(seq 100); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done

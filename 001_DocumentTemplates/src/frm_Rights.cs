@@ -59,7 +59,7 @@ namespace Template_Creator
             this.dataGridView1.Size = new System.Drawing.Size(536, 250);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
-            this.dataGridView1.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridView1_UserDeletingRow);
+            this.dataGridView1.DataSourceChanged += new System.EventHandler(this.dataGridView1_DataSourceChanged);
             // 
             // clmName
             // 
@@ -132,14 +132,18 @@ namespace Template_Creator
             RefreshRights();
         }
 
-        /// <summary>
-        /// deletes a computer or user name from the disclaimer rights on the server
-        /// </summary>
-        private void dataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
         {
-            DataRowView row = (DataRowView)e.Row.DataBoundItem;
+            RightsTable.RowDeleting += new DataRowChangeEventHandler(this.RightsTable_RowDeleting);
+        }
+
+        /// <summary>
+        /// deletes a computer or user name that the user deleted from the grid from the disclaimer rights on the server
+        /// </summary>
+        private void RightsTable_RowDeleting(object sender, DataRowChangeEventArgs e)
+        {
             Form1 owner = (Form1)this.Owner;
-            owner.DOCTemp.DeleteRightsItem(owner.frmLogMeIn.txtUsername.Text.ToString(), owner.frmLogMeIn.txtPassword.Text.ToString(), owner.frmLogMeIn.txtSerial.Text.ToString(), RightsTable.TableName, row["id"].ToString());
+            owner.DOCTemp.DeleteRightsItem(owner.frmLogMeIn.txtUsername.Text.ToString(), owner.frmLogMeIn.txtPassword.Text.ToString(), owner.frmLogMeIn.txtSerial.Text.ToString(), RightsTable.TableName, e.Row["id"].ToString());
             RefreshRights();
         }
 
