@@ -62,9 +62,9 @@ public class EditingTests
             ui.Do(() => editor.Text = "Kind regards, <FullName>");
             ui.Click("toolStripButton6_Click_1", opensWindow: true);
             frm_SynchInfo info = ui.Wait<frm_SynchInfo>();
-            Assert.Equal("Kind regards, <FullName>", Stored("Default"));
+            Ui.Until(() => Stored("Default") == "Kind regards, <FullName>");
             ui.Do(() => info.AcceptButton.PerformClick(), info);
-            Assert.True(ui.Get(() => ui.Main._saveDisclaimer));
+            Ui.Until(() => ui.Get(() => ui.Main._saveDisclaimer));
 
             ui.Click("toolStripButton6_Click");
             Select(ui, "Sales");
