@@ -335,18 +335,19 @@ public class Email_Disclaimer : IEmail_DisclaimerSoap
 
     public string UpdateComputers(string _Username, string _Password, string _Serial, string _Template, string _TemplateID)
     {
-        return UpdateRight("Computers", Member(_Username, _Password, _Serial), _Template, _TemplateID);
+        return UpdateRight("Computers", _Username, _Password, _Serial, _Template, _TemplateID);
     }
 
     public string UpdateUsers(string _Username, string _Password, string _Serial, string _Template, string _TemplateID)
     {
-        return UpdateRight("Usernames", Member(_Username, _Password, _Serial), _Template, _TemplateID);
+        return UpdateRight("Usernames", _Username, _Password, _Serial, _Template, _TemplateID);
     }
 
-    private string UpdateRight(string table, DataRow member, string template, string id)
+    private string UpdateRight(string table, string username, string password, string serial, string template, string id)
     {
         lock (data)
         {
+            DataRow member = Member(username, password, serial);
             DataRow right = member == null ? null : Row(table, member, id);
             if (right == null)
             {
