@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using OutlookDisclaimerClient.DocumentTemplates;
@@ -44,6 +45,26 @@ public class SignInTests
         using (Ui ui = new Ui())
         {
             Assert.Equal("", ui.Get(() => ui.Wait<frmLogin>().txtUsername.Text));
+        }
+    }
+
+    [Fact]
+    public void SigningInFromTheEditorIsUsedBySynchronize()
+    {
+        string user = "editor-signin-" + Guid.NewGuid();
+        string serial = Ui.NewMember(user);
+        new Email_Disclaimer().CreateGroup(user, "secret", serial, "Sales");
+        using (Ui ui = new Ui())
+        {
+            frmLogin start = ui.Wait<frmLogin>();
+            ui.Do(() => start.CancelButton.PerformClick(), start);
+            Ui.Until(() => !ui.Get(() => start.Visible));
+            Control editor = (Control)Ui.Private(ui.Main, "richTextBoxEx1");
+            ui.Start(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { new KeyPressEventArgs('K') }));
+            ui.SignIn(user, "secret", serial);
+            Ui.Until(() => ui.Get(() => ui.Main._TempID) == serial);
+            ui.Click("synchronizeDisclaimersToolStripMenuItem_Click");
+            Assert.Equal(new[] { "Default", "Sales" }, Disclaimers(ui));
         }
     }
 

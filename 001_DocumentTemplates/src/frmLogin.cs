@@ -164,6 +164,14 @@ namespace Template_Creator
                 return;
             }
             owner._TempID = _serial;
+            if (this != owner.frmLogMeIn)
+            {
+                // Form1's calls read the member from frmLogMeIn
+                owner.frmLogMeIn.txtUsername.Text = txtUsername.Text;
+                owner.frmLogMeIn.txtPassword.Text = txtPassword.Text;
+                owner.frmLogMeIn.txtSerial.Text = txtSerial.Text;
+                owner.frmLogMeIn.checkBox1.Checked = checkBox1.Checked;
+            }
             if (checkBox1.Checked)
             {
                 Settings1.Default._LicStatus = "True{}" + txtUsername.Text + "{}" + txtPassword.Text + "{}" + txtSerial.Text;
