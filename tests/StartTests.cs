@@ -54,12 +54,12 @@ public class StartTests
     {
         // Form1 opens the process's argument 1: in the test host, that is the runner's own "--port"
         string file = Environment.GetCommandLineArgs()[1];
-        File.WriteAllText(file, "Kind regards from the command line");
+        File.WriteAllText(file, "Kind regards from the command line\nSecond line");
         try
         {
             using (Ui ui = new Ui())
             {
-                Assert.Equal("Kind regards from the command line", ui.Get(() => Editor(ui).Text));
+                Assert.Equal("Kind regards from the command line\nSecond line", ui.Get(() => Editor(ui).Text));
             }
         }
         finally

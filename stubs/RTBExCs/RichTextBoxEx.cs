@@ -1,5 +1,8 @@
 // Stand-in for the RTBExCs.RichTextBoxEx control library, which can't be had here:
-// a RichTextBox with the selection-formatting members that Form1 calls.
+// a RichTextBox with the members that Form1 calls: Rtf, and the selection formatting.
+// It formats selected text only: under Mono, a font set on an empty selection leaves an empty
+// tag that makes the text's next layout throw (a duplicate key in Mono's kerning cache).
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -7,6 +10,22 @@ namespace RTBExCs
 {
     public class RichTextBoxEx : RichTextBox
     {
+        /// <summary>
+        /// refuses text that is not RTF, as Windows' RichTextBox does (Mono's takes it as RTF)
+        /// </summary>
+        public new string Rtf
+        {
+            get { return base.Rtf; }
+            set
+            {
+                if (!value.Contains(@"{\rtf"))
+                {
+                    throw new ArgumentException("File format is not valid.");
+                }
+                base.Rtf = value;
+            }
+        }
+
         public void SetSelectionBold(bool bold)
         {
             SetSelectionStyle(FontStyle.Bold, bold);
@@ -24,18 +43,30 @@ namespace RTBExCs
 
         public void SetSelectionFont(string face)
         {
+            if (SelectionLength == 0)
+            {
+                return;
+            }
             Font current = SelectionFont ?? Font;
             SelectionFont = new Font(face, current.Size, current.Style);
         }
 
         public void SetSelectionSize(int size)
         {
+            if (SelectionLength == 0)
+            {
+                return;
+            }
             Font current = SelectionFont ?? Font;
             SelectionFont = new Font(current.FontFamily, size, current.Style);
         }
 
         private void SetSelectionStyle(FontStyle style, bool on)
         {
+            if (SelectionLength == 0)
+            {
+                return;
+            }
             Font current = SelectionFont ?? Font;
             SelectionFont = new Font(current, on ? current.Style | style : current.Style & ~style);
         }
