@@ -22,4 +22,7 @@ cp tests/Email_Disclaimer.xml "$scratch/"
 dotnet stubs/Email_Disclaimer/bin/Debug/net10.0/Email_Disclaimer.dll "$scratch/Email_Disclaimer.xml" &
 trap "kill $! \$(cat stubs/ldap/run/slapd.pid)" EXIT
 for i in $(seq 100); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
+# The tests run the program many times in one process, each on a UI thread of its own; Mono's
+# X input method (XIM) state does not survive that (a SIGSEGV in XFilterEvent now and then).
+export MONO_WINFORMS_XIM_STYLE=disabled
 xvfb-run -a dotnet test --no-build tests/Tests.csproj --blame-hang-timeout 3m

@@ -31,6 +31,7 @@ public class DialogTests
         service.CreateGroup(user, "secret", serial, "Sales");
         using (Ui ui = SignedIn(user, serial))
         {
+            Ui.Until(() => ui.Get(() => ui.Main.treeView1.Nodes.Count) == 2); // Default and Sales, loaded after sign-in
             ui.Click("toolStripButton12_Click", opensWindow: true);
             frm_Options options = ui.Wait<frm_Options>();
             Assert.Equal(new[] { "Default", "Sales" }, ui.Get(() => options.comboBox1.Items.Cast<string>().ToArray()));
@@ -44,6 +45,7 @@ public class DialogTests
         }
         using (Ui ui = SignedIn(user, serial))
         {
+            Ui.Until(() => ui.Get(() => ui.Main.treeView1.Nodes.Count) == 2); // Default and Sales, loaded after sign-in
             ui.Click("toolStripButton12_Click", opensWindow: true);
             frm_Options options = ui.Wait<frm_Options>();
             Ui.Until(() => ui.Get(() => options.rdoComputersInActive.Checked && !options.rdoComputersActive.Checked && options.comboBox1.Text == "Sales"));
@@ -118,6 +120,7 @@ public class DialogTests
             Ui.Until(() => ui.Get(() => ui.Main.frmLicenses.lblAmount.Text) == "2");
             ui.Click("licensingToolStripMenuItem_Click", opensWindow: true);
             frm_Licenses licenses = ui.Wait<frm_Licenses>();
+            Ui.Until(() => ui.Get(() => licenses.listBox1.DataSource != null));
             Assert.Equal(0, ui.Get(() => licenses.listBox1.Items.Count));
             Assert.Equal("2", ui.Get(() => licenses.lblAmount.Text));
             ui.Do(() => licenses.CancelButton.PerformClick(), licenses);

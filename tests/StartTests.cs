@@ -83,7 +83,8 @@ public class StartTests
 
             ui.Click("saveAsToolStripMenuItem_Click", opensWindow: true);
             ui.ChooseFile(Path.Combine(folder, "Default.odf"));
-            Ui.Until(() => File.Exists(Path.Combine(folder, "Default.odf")));
+            // the handler writes the file on the UI thread: once it is there, the handler is done with it
+            Ui.Until(() => ui.Get(() => File.Exists(Path.Combine(folder, "Default.odf"))));
             Assert.Equal("Imported disclaimer", File.ReadAllText(Path.Combine(folder, "Default.odf")).Trim());
         }
     }
