@@ -54,11 +54,9 @@ public class SignInTests
         string user = "editor-signin-" + Guid.NewGuid();
         string serial = Ui.NewMember(user);
         new Email_Disclaimer().CreateGroup(user, "secret", serial, "Sales");
-        using (Ui ui = new Ui())
+        using (Ui ui = StartTests.StartWithoutSigningIn())
         {
-            frmLogin start = ui.Wait<frmLogin>();
-            ui.Do(() => start.CancelButton.PerformClick(), start);
-            Ui.Until(() => !ui.Get(() => start.Visible));
+            Ui.Until(() => !ui.Get(() => ui.Main.frmLogMeIn.Visible));
             Control editor = (Control)Ui.Private(ui.Main, "richTextBoxEx1");
             ui.Start(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { new KeyPressEventArgs('K') }));
             ui.SignIn(user, "secret", serial);

@@ -19,7 +19,7 @@ public class StartTests
         return (RichTextBox)Ui.Private(ui.Main, "richTextBoxEx1");
     }
 
-    private static Ui StartWithoutSigningIn()
+    internal static Ui StartWithoutSigningIn()
     {
         Ui ui = new Ui();
         frmLogin login = ui.Wait<frmLogin>();

@@ -43,32 +43,26 @@ namespace RTBExCs
 
         public void SetSelectionFont(string face)
         {
-            if (SelectionLength == 0)
-            {
-                return;
-            }
-            Font current = SelectionFont ?? Font;
-            SelectionFont = new Font(face, current.Size, current.Style);
+            FormatSelection(current => new Font(face, current.Size, current.Style));
         }
 
         public void SetSelectionSize(int size)
         {
-            if (SelectionLength == 0)
-            {
-                return;
-            }
-            Font current = SelectionFont ?? Font;
-            SelectionFont = new Font(current.FontFamily, size, current.Style);
+            FormatSelection(current => new Font(current.FontFamily, size, current.Style));
         }
 
         private void SetSelectionStyle(FontStyle style, bool on)
+        {
+            FormatSelection(current => new Font(current, on ? current.Style | style : current.Style & ~style));
+        }
+
+        private void FormatSelection(Func<Font, Font> change)
         {
             if (SelectionLength == 0)
             {
                 return;
             }
-            Font current = SelectionFont ?? Font;
-            SelectionFont = new Font(current, on ? current.Style | style : current.Style & ~style);
+            SelectionFont = change(SelectionFont ?? Font);
         }
     }
 }
