@@ -72,25 +72,31 @@ namespace OutlookDisclaimerClient
 
 			try
 			{
-				DirectoryEntry rootDSE		= new DirectoryEntry("LDAP://"+sADHostIP);
-				m_sUserName					= System.Environment.GetEnvironmentVariable("USERNAME");
-				DirectorySearcher ds		= new System.DirectoryServices.DirectorySearcher(rootDSE);
-				ds.Filter					= "(&(objectClass=user)(samaccountname=" + EscapeLDAPFilter(m_sUserName) + "))";
-				ds.PropertiesToLoad.Add("givenName");
-				ds.PropertiesToLoad.Add("initials");
-				ds.PropertiesToLoad.Add("sn");
-				ds.PropertiesToLoad.Add("displayname");
-				SearchResult sr				= ds.FindOne();
-				DirectoryEntry de			= sr.GetDirectoryEntry();
-				if (ADGetString (de, "initials").ToString ().Trim ().Length == 0)
+				using (DirectoryEntry rootDSE	= new DirectoryEntry("LDAP://"+sADHostIP))
 				{
-					m_sFullName				= ADGetString(de, "givenName") + " " + ADGetString(de, "sn");
+					m_sUserName					= System.Environment.GetEnvironmentVariable("USERNAME");
+					using (DirectorySearcher ds	= new System.DirectoryServices.DirectorySearcher(rootDSE))
+					{
+						ds.Filter					= "(&(objectClass=user)(samaccountname=" + EscapeLDAPFilter(m_sUserName) + "))";
+						ds.PropertiesToLoad.Add("givenName");
+						ds.PropertiesToLoad.Add("initials");
+						ds.PropertiesToLoad.Add("sn");
+						ds.PropertiesToLoad.Add("displayname");
+						SearchResult sr				= ds.FindOne();
+						using (DirectoryEntry de	= sr.GetDirectoryEntry())
+						{
+							if (ADGetString (de, "initials").ToString ().Trim ().Length == 0)
+							{
+								m_sFullName				= ADGetString(de, "givenName") + " " + ADGetString(de, "sn");
+							}
+							else
+							{
+								m_sFullName				= ADGetString(de, "givenName") + " " + ADGetString(de, "initials") + " " + ADGetString(de, "sn");
+							}
+							m_sDisplayName				= ADGetString(de, "displayname");
+						}
+					}
 				}
-				else
-				{
-					m_sFullName				= ADGetString(de, "givenName") + " " + ADGetString(de, "initials") + " " + ADGetString(de, "sn");
-				}
-				m_sDisplayName				= ADGetString(de, "displayname");
 			}
 			catch {}
 		}
@@ -137,8 +143,10 @@ namespace OutlookDisclaimerClient
 			{
 				try
 				{
-					DirectoryEntry rootDSE		= new DirectoryEntry("LDAP://"+sDomain+"/rootDSE");
-					sHostLocal = rootDSE.Properties["dnsHostName"][0].ToString();
+					using (DirectoryEntry rootDSE	= new DirectoryEntry("LDAP://"+sDomain+"/rootDSE"))
+					{
+						sHostLocal = rootDSE.Properties["dnsHostName"][0].ToString();
+					}
 				}
 				catch
 				{
@@ -244,7 +252,7 @@ namespace OutlookDisclaimerClient
 		{
 			int pos = q.IndexOf('=');
 			int sep = q.IndexOf(',');
-			if(q.Length >= 3 && q.Substring(0,3)!="CN=")
+			if(q.Length < 3 || q.Substring(0,3)!="CN=")
 				return q;
 			if(sep>=0)
 				return q.Substring(3, sep-3);
