@@ -32,6 +32,8 @@ public class DialogTests
         using (Ui ui = SignedIn(user, serial))
         {
             Ui.Until(() => ui.Get(() => ui.Main.treeView1.Nodes.Count) == 2); // Default and Sales, loaded after sign-in
+            // the framework's own check: a loader that changes a window from its own thread now throws
+            ui.Do(() => Control.CheckForIllegalCrossThreadCalls = true);
             ui.Click("toolStripButton12_Click", opensWindow: true);
             frm_Options options = ui.Wait<frm_Options>();
             Assert.Equal(new[] { "Default", "Sales" }, ui.Get(() => options.comboBox1.Items.Cast<string>().ToArray()));
@@ -62,6 +64,19 @@ public class DialogTests
         using (Ui ui = SignedIn("rights", serial))
         {
             Ui.Until(() => ui.Get(() => ui.Main._OptionDefaults) == "True");
+            // no cache to read yet (the name that test.sh links to the written file): an empty list
+            string cacheLink = Environment.GetEnvironmentVariable("APPDATA") + "Outlook Disclaimer Manager/Computers.xml";
+            File.Move(cacheLink, cacheLink + ".away");
+            try
+            {
+                frm_Rights empty = OpenRights(ui);
+                Assert.Empty(Rows(ui, empty));
+                ui.Do(() => empty.CancelButton.PerformClick(), empty);
+            }
+            finally
+            {
+                File.Move(cacheLink + ".away", cacheLink);
+            }
             ui.Do(ui.Main.ThreadComputers);
             frm_Rights rights = OpenRights(ui);
             Assert.Equal("Computer", ui.Get(() => rights.dataGridView1.Columns[1].HeaderText));

@@ -75,6 +75,17 @@ public class EditingTests
             ui.Start(() => ui.Main.treeView1.SelectedNode = ui.Main.treeView1.Nodes[1]);
             Assert.StartsWith("Disclaimer Template have not been saved", ui.Answer(DialogResult.Yes));
             Ui.Until(() => Stored("Default") == "Yours, <DisplayName>");
+
+            // the server cannot be reached: the program says so and keeps running with the edit
+            string url = ui.Main.DOCTemp.Url;
+            ui.Main.DOCTemp.Url = "http://localhost:1/Email_Disclaimer.asmx";
+            ui.Do(() => editor.Text = "Unsaved, <UserName>");
+            ui.Start(() => ui.Main.treeView1.SelectedNode = ui.Main.treeView1.Nodes[1]);
+            Assert.StartsWith("Disclaimer Template have not been saved", ui.Answer(DialogResult.Yes));
+            Assert.StartsWith("Template could not be saved", ui.Answer(DialogResult.OK));
+            Assert.Equal("Unsaved, <UserName>", ui.Get(() => editor.Text));
+            ui.Main.DOCTemp.Url = url;
+            Assert.Equal("Yours, <DisplayName>", Stored("Default"));
         }
     }
 

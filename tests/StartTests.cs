@@ -45,7 +45,7 @@ public class StartTests
         {
             Assert.Equal("ODF Outlook Disclaimer Manager", odf.GetValue(""));
             Assert.Equal("application/Outlook Disclaimer Manager", odf.GetValue("Content Type"));
-            Assert.Equal(Application.ExecutablePath + " %1", open.GetValue(""));
+            Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", open.GetValue(""));
         }
     }
 

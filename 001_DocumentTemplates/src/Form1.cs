@@ -1096,7 +1096,7 @@ namespace Template_Creator
 
             association.IconIndex = 0;
 
-            association.AddCommand("open", Application.ExecutablePath.ToString() + " %1");
+            association.AddCommand("open", "\"" + Application.ExecutablePath.ToString() + "\" \"%1\"");
 
 
             //Create the association with your application
@@ -1158,9 +1158,9 @@ namespace Template_Creator
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
         }
 
@@ -1171,7 +1171,7 @@ namespace Template_Creator
             {
                 SaveFileDialog dlg = new SaveFileDialog();
                 dlg.AddExtension = true;
-                dlg.Filter = "*.odf | Outlook Disclaimer File";
+                dlg.Filter = "Outlook Disclaimer File|*.odf";
                 dlg.Title = "Export Outlook Disclaimer";
                 dlg.SupportMultiDottedExtensions = true;
                 dlg.OverwritePrompt = true;
@@ -1561,7 +1561,14 @@ namespace Template_Creator
                 dttbltest.Columns.Add("CreatedDate");
                 dttbltest.Columns.Add("CreatedTime");
                 dttbltest.Columns.Add("id");
-                dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Computers.xml");
+                try
+                {
+                    dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Computers.xml");
+                }
+                catch
+                {
+                    // not loaded yet, or the loader could not write it: an empty list
+                }
                 BindingSource bs = new BindingSource();
                 bs.DataSource = dttbltest;
                 frmRights.dataGridView1.DataSource = bs;
@@ -1575,7 +1582,14 @@ namespace Template_Creator
                 dttbltest.Columns.Add("CreatedDate");
                 dttbltest.Columns.Add("CreatedTime");
                 dttbltest.Columns.Add("id");
-                dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Usernames.xml");
+                try
+                {
+                    dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Usernames.xml");
+                }
+                catch
+                {
+                    // not loaded yet, or the loader could not write it: an empty list
+                }
                 BindingSource bs = new BindingSource();
                 bs.DataSource = dttbltest;
                 frmRights.dataGridView1.DataSource = bs;
@@ -1834,12 +1848,19 @@ namespace Template_Creator
         /// </summary>
         internal void ThreadSaveTemplate()
         {
-            string _body = DOCTemp.UpdateTemplate(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), textBox1.Text.ToString(), richTextBoxEx1.Text.ToString());
-            if(_body.ToString() == "202")
+            try
+            {
+                string _body = DOCTemp.UpdateTemplate(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), textBox1.Text.ToString(), richTextBoxEx1.Text.ToString());
+                if(_body.ToString() == "202")
+                {
+                    MessageBox.Show("Template could not be saved due to an internal error. Please try again in a while.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                }
+                SetText(textBox1.Text.ToString(), richTextBoxEx1.Text.ToString());
+            }
+            catch
             {
                 MessageBox.Show("Template could not be saved due to an internal error. Please try again in a while.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
-            SetText(textBox1.Text.ToString(), richTextBoxEx1.Text.ToString());
         }
         /// <summary>
         /// internal method - only used from threading
@@ -1848,7 +1869,7 @@ namespace Template_Creator
         {
             try
             {
-                this.Cursor = Cursors.WaitCursor;
+                OnUIThread(() => this.Cursor = Cursors.WaitCursor);
                 string _body = "";
                 string _Autoupdate = "";
 
@@ -1861,7 +1882,7 @@ namespace Template_Creator
                     _Autoupdate = "0";
                 }
                 _body = DOCTemp.UpdateOptions(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), _Autoupdate.ToString().ToLower(), _OptionTemplateDefaults.ToString());
-                this.Cursor = Cursors.Default;
+                OnUIThread(() => this.Cursor = Cursors.Default);
             }
             catch
             {
@@ -1878,24 +1899,33 @@ namespace Template_Creator
                 {
                     if (results[0].ToString() == "False")
                     {
-                        frmOptions.rdoComputersActive.Checked = false;
-                        frmOptions.rdoComputersInActive.Checked = true;
+                        OnUIThread(() => { frmOptions.rdoComputersActive.Checked = false; frmOptions.rdoComputersInActive.Checked = true; });
                         _OptionDefaults = "False";
                     }
                     else
                     {
-                        frmOptions.rdoComputersActive.Checked = true;
-                        frmOptions.rdoComputersInActive.Checked = false;
+                        OnUIThread(() => { frmOptions.rdoComputersActive.Checked = true; frmOptions.rdoComputersInActive.Checked = false; });
                         _OptionDefaults = "True";
                     }
                     _OptionTemplateDefaults = results[1].ToString();
-                    frmOptions.comboBox1.Text = results[1].ToString();
+                    OnUIThread(() => frmOptions.comboBox1.Text = results[1].ToString());
                 }
             }
             catch
             {
                 MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 Application.Exit();
+            }
+        }
+
+        /// <summary>
+        /// hands a change of the windows from a loader's thread on to the UI thread; none once the window is gone
+        /// </summary>
+        private void OnUIThread(Action change)
+        {
+            if (IsHandleCreated)
+            {
+                BeginInvoke(change);
             }
         }
 
@@ -2014,9 +2044,9 @@ namespace Template_Creator
         {
             try
             {
-                this.Cursor = Cursors.WaitCursor;
+                OnUIThread(() => this.Cursor = Cursors.WaitCursor);
                 DOCTemp.UpdateRegistrationDetails(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), frmEditors.txtRegName.Text.ToString(), frmEditors.txtEmail.Text.ToString());
-                this.Cursor = Cursors.Default;
+                OnUIThread(() => this.Cursor = Cursors.Default);
             }
             catch
             {
@@ -2081,7 +2111,7 @@ namespace Template_Creator
             {
                 if (treeView1.SelectedNode == null)
                 {
-                    e.Handled = false;
+                    e.Handled = true;
                     MessageBox.Show("Please select or create a Disclaimer before you begin to edit the disclaimer template", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
                 else
@@ -2270,7 +2300,6 @@ namespace Template_Creator
                     {
                         try
                         {
-                            MessageBox.Show(i.ToString());
                         dataobject[i]["Template"] = GuidUpdate.ToString();
                         }
                         catch
