@@ -3,7 +3,7 @@ using OutlookDisclaimerClient;
 using Xunit;
 
 /// <summary>
-/// C1: the signed-in user's names from the directory stand-in (slapd, started by test.sh
+/// The signed-in user's names from the directory stand-in (slapd, started by test.sh
 /// in the tests' network namespace, where the machine's name is the loopback address).
 /// </summary>
 public class ClientTests

@@ -9,7 +9,7 @@ using Template_Creator.DocumentTemplates;
 using Xunit;
 
 /// <summary>
-/// A13-A16: the options, disclaimer rights, licensing and registration dialogs.
+/// The options, disclaimer rights, licensing and registration dialogs.
 /// </summary>
 public class DialogTests
 {

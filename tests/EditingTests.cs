@@ -7,7 +7,7 @@ using Template_Creator.DocumentTemplates;
 using Xunit;
 
 /// <summary>
-/// A5-A8: saving, creating, renaming and deleting disclaimers, and Form1's own refusals.
+/// Saving, creating, renaming and deleting disclaimers, and Form1's own refusals.
 /// </summary>
 public class EditingTests
 {

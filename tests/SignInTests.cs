@@ -10,7 +10,7 @@ using Template_Creator.DocumentTemplates;
 using Xunit;
 
 /// <summary>
-/// A2-A4, A20: signing in, the disclaimer list and the proxy's asynchronous calls, against the web-service stand-in.
+/// Signing in, the disclaimer list and the proxy's asynchronous calls, against the web-service stand-in.
 /// </summary>
 public class SignInTests
 {

@@ -10,7 +10,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// A1, A9-A12, A19: the main window and its editor, with no sign-in.
+/// The main window and its editor, with no sign-in.
 /// </summary>
 public class StartTests
 {
