@@ -1044,9 +1044,7 @@ namespace Template_Creator
 
         private void ProcessArgs()
         {
-            string[] cmdLine;
-            string sCommandLine = System.Environment.CommandLine;
-            cmdLine = System.Environment.GetCommandLineArgs();
+            string[] cmdLine = System.Environment.GetCommandLineArgs();
             try
             {
                 string file = cmdLine[1].ToString();
@@ -1541,57 +1539,57 @@ namespace Template_Creator
 
             frm_Rights frmRights = new frm_Rights();
             frmRights.label1.Text = "Edit Disclaimer Settings";
-            DataGridViewComboBoxColumn comuserName = new DataGridViewComboBoxColumn();
-            comuserName.HeaderText = "Disclaimer";
-            comuserName.Name = "clmDisclaimer";
-            comuserName.DataPropertyName = "Template";
-            comuserName.FlatStyle = FlatStyle.System;
-            comuserName.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
+            DataGridViewComboBoxColumn clmDisclaimer = new DataGridViewComboBoxColumn();
+            clmDisclaimer.HeaderText = "Disclaimer";
+            clmDisclaimer.Name = "clmDisclaimer";
+            clmDisclaimer.DataPropertyName = "Template";
+            clmDisclaimer.FlatStyle = FlatStyle.System;
+            clmDisclaimer.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
             for (int i=0;i<treeView1.Nodes.Count ;i++)
             {
-                comuserName.Items.Add(treeView1.Nodes[i].Text.ToString());
+                clmDisclaimer.Items.Add(treeView1.Nodes[i].Text.ToString());
             }
-            frmRights.dataGridView1.Columns.Insert(0, comuserName);
+            frmRights.dataGridView1.Columns.Insert(0, clmDisclaimer);
             if (_OptionDefaults == "True")
             {
                 frmRights.dataGridView1.Columns[1].HeaderText = "Computer";
-                DataTable dttbltest = new DataTable("Computers");
-                dttbltest.Columns.Add("Template");
-                dttbltest.Columns.Add("Name");
-                dttbltest.Columns.Add("CreatedDate");
-                dttbltest.Columns.Add("CreatedTime");
-                dttbltest.Columns.Add("id");
+                DataTable rightsTable = new DataTable("Computers");
+                rightsTable.Columns.Add("Template");
+                rightsTable.Columns.Add("Name");
+                rightsTable.Columns.Add("CreatedDate");
+                rightsTable.Columns.Add("CreatedTime");
+                rightsTable.Columns.Add("id");
                 try
                 {
-                    dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Computers.xml");
+                    rightsTable.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Computers.xml");
                 }
                 catch
                 {
                     // not loaded yet, or the loader could not write it: an empty list
                 }
                 BindingSource bs = new BindingSource();
-                bs.DataSource = dttbltest;
+                bs.DataSource = rightsTable;
                 frmRights.dataGridView1.DataSource = bs;
             }
             else
             {
                 frmRights.dataGridView1.Columns[1].HeaderText = "Username";
-                DataTable dttbltest = new DataTable("Usernames");
-                dttbltest.Columns.Add("Template");
-                dttbltest.Columns.Add("Name");
-                dttbltest.Columns.Add("CreatedDate");
-                dttbltest.Columns.Add("CreatedTime");
-                dttbltest.Columns.Add("id");
+                DataTable rightsTable = new DataTable("Usernames");
+                rightsTable.Columns.Add("Template");
+                rightsTable.Columns.Add("Name");
+                rightsTable.Columns.Add("CreatedDate");
+                rightsTable.Columns.Add("CreatedTime");
+                rightsTable.Columns.Add("id");
                 try
                 {
-                    dttbltest.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Usernames.xml");
+                    rightsTable.ReadXml(System.Environment.GetEnvironmentVariable("APPDATA") + "\\" + Application.ProductName.ToString() + "\\Usernames.xml");
                 }
                 catch
                 {
                     // not loaded yet, or the loader could not write it: an empty list
                 }
                 BindingSource bs = new BindingSource();
-                bs.DataSource = dttbltest;
+                bs.DataSource = rightsTable;
                 frmRights.dataGridView1.DataSource = bs;
 
             }
@@ -1799,8 +1797,7 @@ namespace Template_Creator
             try
             {
 
-            DataTable _data = null;
-            _data = DOCTemp.GetGroups(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString());
+            DataTable _data = DOCTemp.GetGroups(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString());
             
             treeView1.Nodes.Clear();
             //Insert Groupnodes
@@ -1870,7 +1867,6 @@ namespace Template_Creator
             try
             {
                 OnUIThread(() => this.Cursor = Cursors.WaitCursor);
-                string _body = "";
                 string _Autoupdate = "";
 
                 if (_OptionDefaults == "True")
@@ -1881,7 +1877,7 @@ namespace Template_Creator
                 {
                     _Autoupdate = "0";
                 }
-                _body = DOCTemp.UpdateOptions(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), _Autoupdate.ToString().ToLower(), _OptionTemplateDefaults.ToString());
+                DOCTemp.UpdateOptions(frmLogMeIn.txtUsername.Text.ToString(), frmLogMeIn.txtPassword.Text.ToString(), frmLogMeIn.txtSerial.Text.ToString(), _Autoupdate.ToString().ToLower(), _OptionTemplateDefaults.ToString());
                 OnUIThread(() => this.Cursor = Cursors.Default);
             }
             catch

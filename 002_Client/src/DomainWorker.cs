@@ -250,7 +250,6 @@ namespace OutlookDisclaimerClient
 
 		public static string DecorateLDAPQuery(string q)
 		{
-			int pos = q.IndexOf('=');
 			int sep = q.IndexOf(',');
 			if(q.Length < 3 || q.Substring(0,3)!="CN=")
 				return q;
